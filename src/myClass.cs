@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using Devart.Data.SQLite;
 using System.Globalization;
 using Newtonsoft.Json;
-using MigraDoc;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.Rendering;
 
 namespace galdaria
 {
