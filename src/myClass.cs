@@ -124,9 +124,8 @@ namespace galdaria
                 myCommand.Parameters.AddWithValue("izlaz", izlaz_kolicina);
                 myCommand.Parameters.AddWithValue("stanje", ulaz_kolicina - izlaz_kolicina);
                 myCommand.Parameters.AddWithValue("nabavna_cena", ulaz_nab_cena);
-                // The stored value is the rounded average price times the received quantity, not
-                // times the current stock.
-                myCommand.Parameters.AddWithValue("nabavna_vrednost", ulaz_nab_cena * ulaz_kolicina);
+                // The stored value is the rounded average price times the current stock.
+                myCommand.Parameters.AddWithValue("nabavna_vrednost", ulaz_nab_cena * (ulaz_kolicina - izlaz_kolicina));
                 myReader = myCommand.ExecuteReader();
                 myReader.Close();
 
