@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -33,7 +32,7 @@ namespace galdaria.Tests
                 Ui.SelectRow(f, 0);
                 Ui.Press(f, "btn_obrisi", "Yes");
                 Assert.Equal(new[] { "Gama", "Zeta" }, Ui.Column(f, "naziv"));
-                Assert.Equal(new[] { "Gama", "Zeta" }, Db.Rows("select naziv from " + table + " order by naziv").Select(r => r[0]));
+                Assert.Equal(new[] { "Gama", "Zeta" }, Db.Lines("select naziv from " + table + " order by naziv"));
             }
         }
 
@@ -60,8 +59,7 @@ namespace galdaria.Tests
                 Assert.Equal("Boje", Ui.Get<ComboBox>(f, "grupe_box").Text);
                 Ui.Type(f, "Lazure");
                 Ui.Press(f, "btn_izmena", "Yes");
-                Assert.Equal(new[] { "Klešta:2", "Lazure:1" },
-                    Db.Rows("select naziv, id_grupe from pod_grupe order by naziv").Select(r => r[0] + ":" + r[1]));
+                Assert.Equal(new[] { "Klešta:2", "Lazure:1" }, Db.Lines("select naziv, id_grupe from pod_grupe order by naziv"));
             }
         }
 
@@ -81,7 +79,7 @@ namespace galdaria.Tests
                     Ui.Get<ComboBox>(f, "grupe_box").SelectedIndex = 0;
                 Ui.Press(f, "btn_upisi_novi");
             }
-            Assert.Equal(1L, Db.Rows("select (select count(*) from grupe) + (select count(*) from pod_grupe)")[0][0]);
+            Assert.Equal(new[] { "1" }, Db.Lines("select (select count(*) from grupe) + (select count(*) from pod_grupe)"));
         }
 
         [Theory]
@@ -121,8 +119,7 @@ namespace galdaria.Tests
                 Ui.Press(f, "filter", "OK");
 
             Assert.Equal(new[] { "1:10:10.5:3.2:3:7.3", "2:10:4:0:0:4" },
-                Db.Rows("select id_mag, id_art, ulaz, izlaz, nabavna_cena, stanje from lager order by id_mag, id_art")
-                    .Select(r => string.Join(":", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))));
+                Db.Lines("select id_mag, id_art, ulaz, izlaz, nabavna_cena, stanje from lager order by id_mag, id_art"));
         }
     }
 }

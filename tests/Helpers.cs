@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -28,6 +29,12 @@ namespace galdaria.Tests
         public static void Exec(string sql, params object[] values)
         {
             Rows(sql, values);
+        }
+
+        /// <summary>Each row of the query as its values joined by ':'.</summary>
+        public static string[] Lines(string sql)
+        {
+            return Rows(sql).Select(r => string.Join(":", r.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)))).ToArray();
         }
 
         public static List<object[]> Rows(string sql, params object[] values)

@@ -7,8 +7,7 @@ namespace galdaria.Tests
     {
         static string Lager()
         {
-            var rows = Db.Rows("select id, ulaz, izlaz, stanje, godina, nabavna_cena, nabavna_vrednost from lager");
-            return string.Join(" | ", rows.Select(r => string.Join(":", r.Select(v => System.Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))));
+            return string.Join(" | ", Db.Lines("select id, ulaz, izlaz, stanje, godina, nabavna_cena, nabavna_vrednost from lager"));
         }
 
         static void Receipt(int id, int godina, string datum, double kolicina, double cena)
