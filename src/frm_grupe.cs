@@ -35,6 +35,7 @@ namespace galdaria
             dgTable.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(7, 87, 91);
             dgTable.ColumnHeadersDefaultCellStyle.ForeColor = Color.White;
             dgTable.Dock = DockStyle.Fill;
+            dgTable.RowTemplate.Height = 36;
             // The handlers are attached here in code, not in the designer.
             dgTable.CellClick += dgTable_CellClick;
             dgTable.CellDoubleClick += dgTable_CellDoubleClick;

@@ -35,6 +35,7 @@ namespace galdaria
             dgTable.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(7, 87, 91);
             dgTable.ColumnHeadersDefaultCellStyle.ForeColor = Color.White;
             dgTable.Dock = DockStyle.Fill;
+            dgTable.RowTemplate.Height = 36;
             // These handlers are attached here rather than in InitializeComponent, so they are
             // attached once per form instance.
             dgTable.CellClick += new DataGridViewCellEventHandler(dgTable_CellClick);

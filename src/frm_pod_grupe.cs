@@ -61,6 +61,7 @@ namespace galdaria
             dgTable.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(7, 87, 91);
             dgTable.ColumnHeadersDefaultCellStyle.ForeColor = Color.White;
             dgTable.Dock = DockStyle.Fill;
+            dgTable.RowTemplate.Height = 36;
 
 
 

@@ -17,6 +17,7 @@ namespace galdaria.Tests
             using (var f = Ui.Open(form))
             {
                 Assert.Equal(new[] { "Alfa", "Zeta" }, Ui.Column(f, "naziv"));
+                Assert.Equal(36, Ui.Get<DataGridView>(f, "dgTable").Rows[0].Height);
 
                 Ui.Press(f, "btn_novi");
                 Ui.Type(f, "Beta");
@@ -46,6 +47,7 @@ namespace galdaria.Tests
             {
                 Assert.Equal(new[] { "Boje" }, Ui.Column(f, "naziv_grupe"));
                 Assert.Equal(new[] { "Lakovi" }, Ui.Column(f, "naziv"));
+                Assert.Equal(36, Ui.Get<DataGridView>(f, "dgTable").Rows[0].Height);
 
                 Ui.Press(f, "btn_novi");
                 Ui.Type(f, "Klešta");
