@@ -116,7 +116,6 @@ namespace galdaria.Tests
             Db.Exec("insert into izlaz (id, id_mag) values (@p0, @p1), (@p2, @p3)", 1, 1, 2, 2);
             Db.Exec("insert into st_izlaz (id, id_izlaz, id_art, kolicina, prodajna_cena) values (@p0, @p1, @p2, @p3, @p4), (@p5, @p1, @p2, @p6, @p7), (@p8, @p9, @p10, @p6, @p7)",
                 1, 1, 10, 1.2, 3.5, 2, 2.0, 3.0, 3, 2, 11);
-            new myClass().getDBParam();
             using (var f = Ui.Open(typeof(rekalkulacija)))
                 Ui.Press(f, "filter", "OK");
 

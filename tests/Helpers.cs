@@ -22,8 +22,8 @@ namespace galdaria.Tests
             if (!setup.ApplicationBase.EndsWith("/"))
                 setup.ApplicationBase += "/";
             new myClass().getDBParam();
-            foreach (string table in new[] { "grupe", "pod_grupe", "mag", "programi", "rn", "artikli", "prijemnica", "st_prijemnice", "izlaz", "st_izlaz", "lager" })
-                Exec("delete from " + table);
+            foreach (object[] table in Rows("select name from sqlite_master where type = 'table'"))
+                Exec("delete from " + table[0]);
         }
 
         public static void Exec(string sql, params object[] values)
