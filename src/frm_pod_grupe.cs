@@ -37,7 +37,7 @@ namespace galdaria
         /// <summary>
         /// _id_grupe is the currently chosen parent group, with 0 meaning none chosen.
         /// </summary>
-        public short _id_grupe = 0;
+        public int _id_grupe = 0;
         private DataGridViewTextBoxColumn naziv_podgrupe;
         private IContainer components = null;
 

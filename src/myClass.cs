@@ -79,9 +79,7 @@ namespace galdaria
                 myCommand.Parameters.AddWithValue("id_mag", id_mag);
                 myReader = myCommand.ExecuteReader();
                 myReader.Read();
-                // The lager row id is parsed as Int16, so an id above 32767 parses to 0 and the
-                // insert branch runs instead of the update.
-                Int16 idl = 0;
+                int idl = 0;
                 try
                 {
                     idl = toInt(myReader["id"].ToString());
@@ -91,7 +89,7 @@ namespace galdaria
 
                 // When receipts and issues cancel out, the averaged price is replaced by the price
                 // of the latest receipt, so a zero-stock row still carries a purchase price and a
-                // value of zero.
+                // value of zero. With no receipt at all the price stays 0.
                 if (ulaz_kolicina - izlaz_kolicina == 0)
                 {
                     query = "select * from st_prijemnice_view where id_art = :id_art  and id_mag = :id_mag order by _datum_dostavnice desc limit 1";
@@ -99,8 +97,8 @@ namespace galdaria
                     myCommand.Parameters.AddWithValue("id_art", id_art);
                     myCommand.Parameters.AddWithValue("id_mag", id_mag);
                     myReader = myCommand.ExecuteReader();
-                    myReader.Read();
-                    ulaz_nab_cena = toDouble(myReader["nabavna_cena"].ToString());
+                    if (myReader.Read())
+                        ulaz_nab_cena = toDouble(myReader["nabavna_cena"].ToString());
                     myReader.Close();
                 }
 
@@ -171,10 +169,10 @@ namespace galdaria
             return result;
         }
 
-        public Int16 toInt(string inputString)
+        public int toInt(string inputString)
         {
-            Int16 result;
-            Int16.TryParse(inputString, out result);
+            int result;
+            Int32.TryParse(inputString, out result);
             return result;
         }
 

@@ -75,7 +75,9 @@ namespace galdaria
                     // Rounded to three decimals, for example 10.5 in minus 3.2 out gives 7.3.
                     double kolicina = Math.Round(kol_ulaz - kol_izlaz, 3);
 
-                    double cena = izlaz_cena(myReader["id_art"].ToString(), myReader["id_mag"].ToString());
+                    // The purchase price is the receipt value over the quantity received, rounded
+                    // to two decimals as in calculate_stock, and 0 when nothing was received.
+                    double cena = kol_ulaz == 0 ? 0 : Math.Round(myVar.toDouble(myReader["cena"].ToString()) / kol_ulaz, 2);
 
                     // Every insert is appended to one script, and nothing is written until the
                     // loop ends.
@@ -90,9 +92,12 @@ namespace galdaria
                 myReader.Close();
 
                 // The whole insert script runs as a single command after the receipt reader is
-                // closed.
-                myCommand = new SQLiteCommand(query, myConnection);
-                myReader = myCommand.ExecuteReader();
+                // closed. With no receipts at all the script is empty and nothing runs.
+                if (query != "")
+                {
+                    myCommand = new SQLiteCommand(query, myConnection);
+                    myReader = myCommand.ExecuteReader();
+                }
 
                 MessageBox.Show("Kolicine su rekalkulisane");
             }

@@ -41,7 +41,7 @@ namespace galdaria.Tests
         public void Subgroups_list_with_their_group_and_take_the_group_picked()
         {
             Db.Reset();
-            Db.Exec("insert into grupe (id, naziv) values (@p0, @p1), (@p2, @p3)", 1, "Boje", 2, "Alati");
+            Db.Exec("insert into grupe (id, naziv) values (@p0, @p1), (@p2, @p3)", 1, "Boje", 40000, "Alati");
             Db.Exec("insert into pod_grupe (naziv, id_grupe) values (@p0, @p1)", "Lakovi", 1);
             using (var f = Ui.Open(typeof(frm_pod_grupe)))
             {
@@ -61,7 +61,7 @@ namespace galdaria.Tests
                 Assert.Equal("Boje", Ui.Get<ComboBox>(f, "grupe_box").Text);
                 Ui.Type(f, "Lazure");
                 Ui.Press(f, "btn_izmena", "Yes");
-                Assert.Equal(new[] { "Klešta:2", "Lazure:1" }, Db.Lines("select naziv, id_grupe from pod_grupe order by naziv"));
+                Assert.Equal(new[] { "Klešta:40000", "Lazure:1" }, Db.Lines("select naziv, id_grupe from pod_grupe order by naziv"));
             }
         }
 
@@ -95,8 +95,8 @@ namespace galdaria.Tests
         public void Row_that_another_table_names_is_not_deleted(Type form, string table, string referencing, string column)
         {
             Db.Reset();
-            Db.Exec("insert into " + table + " (id, naziv) values (@p0, @p1)", 5, "Glavni");
-            Db.Exec("insert into " + referencing + " (" + column + ") values (@p0)", 5);
+            Db.Exec("insert into " + table + " (id, naziv) values (@p0, @p1)", 40000, "Glavni");
+            Db.Exec("insert into " + referencing + " (" + column + ") values (@p0)", 40000);
             using (var f = Ui.Open(form))
             {
                 Ui.SelectRow(f, 0);
@@ -110,16 +110,21 @@ namespace galdaria.Tests
         {
             Db.Reset();
             Db.Exec("insert into lager (id_mag, id_art, stanje) values (@p0, @p1, @p2)", 9, 9, 99);
-            Db.Exec("insert into prijemnica (id, id_mag, godina) values (@p0, @p1, @p2), (@p3, @p4, @p2)", 1, 1, 2026, 2, 2);
-            Db.Exec("insert into st_prijemnice (id_prijemnice, id_art, kolicina, nabavna_cena) values (@p0, @p1, @p2, @p3), (@p4, @p5, @p6, @p3)",
-                1, 10, 10.5, 2.0, 2, 10, 4.0);
-            Db.Exec("insert into izlaz (id, id_mag) values (@p0, @p1), (@p2, @p3)", 1, 1, 2, 2);
-            Db.Exec("insert into st_izlaz (id, id_izlaz, id_art, kolicina, prodajna_cena) values (@p0, @p1, @p2, @p3, @p4), (@p5, @p1, @p2, @p6, @p7), (@p8, @p9, @p10, @p6, @p7)",
-                1, 1, 10, 1.2, 3.5, 2, 2.0, 3.0, 3, 2, 11);
             using (var f = Ui.Open(typeof(rekalkulacija)))
+            {
                 Ui.Press(f, "filter", "OK");
+                Assert.Empty(Db.Rows("select id from lager"));
 
-            Assert.Equal(new[] { "1:10:10.5:3.2:3:7.3", "2:10:4:0:0:4" },
+                Db.Exec("insert into prijemnica (id, id_mag, godina) values (@p0, @p1, @p2), (@p3, @p4, @p2)", 1, 1, 2026, 2, 2);
+                Db.Exec("insert into st_prijemnice (id_prijemnice, id_art, kolicina, nabavna_cena) values (@p0, @p1, @p2, @p3), (@p4, @p5, @p6, @p3), (@p0, @p1, @p7, @p6)",
+                    1, 10, 10.5, 2.0, 2, 10, 4.0, 4.5);
+                Db.Exec("insert into izlaz (id, id_mag) values (@p0, @p1), (@p2, @p3)", 1, 1, 2, 2);
+                Db.Exec("insert into st_izlaz (id, id_izlaz, id_art, kolicina, prodajna_cena) values (@p0, @p1, @p2, @p3, @p4), (@p5, @p1, @p2, @p6, @p7), (@p8, @p9, @p10, @p6, @p7)",
+                    1, 1, 10, 1.2, 3.5, 2, 2.0, 3.0, 3, 2, 11);
+                Ui.Press(f, "filter", "OK");
+            }
+
+            Assert.Equal(new[] { "1:10:15:3.2:2.6:11.8", "2:10:4:0:2:4" },
                 Db.Lines("select id_mag, id_art, ulaz, izlaz, nabavna_cena, stanje from lager order by id_mag, id_art"));
         }
     }

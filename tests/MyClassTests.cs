@@ -45,13 +45,14 @@ namespace galdaria.Tests
         public void Calculate_stock_at_zero_stock_keeps_the_latest_receipt_price_and_no_value()
         {
             Db.Reset();
+            Db.Exec("insert into lager (id, id_mag, id_art, godina) values (@p0, @p1, @p2, @p3)", 40000, 1, 7, 2025);
             Receipt(1, 2026, "2026-01-10", 4, 2.0);
             Receipt(2, 2026, "2026-03-01", 6, 2.5);
             Issue(1, 10);
 
             new myClass().calculate_stock(7, 1, 2026);
 
-            Assert.EndsWith(":10:10:0:2026:2.5:0", Lager());
+            Assert.Equal("40000:10:10:0:2025:2.5:0", Lager());
         }
 
         [Fact]
