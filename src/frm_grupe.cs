@@ -226,8 +226,7 @@ namespace galdaria
                     try
                     {
                         // The delete goes ahead only when no subgroup row points at this group.
-                        // Any exception in this block is swallowed, so nothing is deleted and no
-                        // message appears.
+                        // Any exception in this block is shown, and nothing is deleted.
                         if ((double)reader.GetDouble(0) == 0)
                         {
                             // The count reader is closed before the confirmation and the delete,
@@ -249,8 +248,10 @@ namespace galdaria
                             MessageBox.Show("Poste podgrupe vezane za ovu grupu. Brisanje je otkazano.", "Materijalno", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                     }
-                    catch
-                    { }
+                    catch (Exception el)
+                    {
+                        MessageBox.Show(el.Message);
+                    }
                 }
             }
 

@@ -298,9 +298,9 @@ namespace galdaria
                             "Materijalno", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }                      
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message);
                     }
                 }
 

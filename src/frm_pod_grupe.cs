@@ -128,7 +128,7 @@ namespace galdaria
                     // _id_grupe before calling this method.
                     if (myVar.toInt(strID) == _id_grupe)
                     {
-                        grupe_box.SelectedItem = strID;
+                        grupe_box.SelectedIndex = index - 1;
                         grupe_box.SelectedText = strDob;
                     }
 
@@ -356,9 +356,9 @@ namespace galdaria
                             MessageBox.Show("Poste artikli vezani za ovu podgrupu. Brisanje je otkazano.", "Materijalno", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
-                    catch
+                    catch (Exception exc)
                     {
-
+                        MessageBox.Show(exc.Message);
                     }
                 }
             }

@@ -274,8 +274,9 @@ namespace galdaria
                             MessageBox.Show("Poste dokumenti koji su vezani za ovaj program. Brisanje je otkazano.", "Materijalno", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
-                    catch
+                    catch (Exception h)
                     {
+                        MessageBox.Show(h.Message);
                     }
                 }
             }

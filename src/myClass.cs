@@ -176,15 +176,15 @@ namespace galdaria
             return result;
         }
 
+        // One generator for all calls, so calls in quick succession give different strings.
+        static Random random = new Random();
+
         public string rundomString(int len)
         {
             string result = "";
             string characters = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
 
             char[] stringChars = new char[len];
-            // A new Random per call is seeded from the clock, so calls in quick succession can
-            // return identical strings.
-            Random random = new Random();
 
             for (int i = 0; i < stringChars.Length; i++)
             {
