@@ -49,7 +49,7 @@ namespace galdaria
                 {
                     // Rows are sorted by name; the hidden id column keeps each row tied to its
                     // record.
-                    String cmdText = String.Format(" Select * from grupe order by naziv");
+                    String cmdText = " Select * from grupe order by naziv";
                     SQLiteCommand myCommand = new SQLiteCommand(cmdText, myConnection);
                     SQLiteDataAdapter dataAdapter = new SQLiteDataAdapter(myCommand);
 
@@ -227,7 +227,7 @@ namespace galdaria
                     {
                         // The delete goes ahead only when no subgroup row points at this group.
                         // Any exception in this block is shown, and nothing is deleted.
-                        if ((double)reader.GetDouble(0) == 0)
+                        if (reader.GetDouble(0) == 0)
                         {
                             // The count reader is closed before the confirmation and the delete,
                             // which reuse the same open connection.

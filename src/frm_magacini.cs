@@ -55,7 +55,7 @@ namespace galdaria
             {
                 try
                 {
-                    string sqlStr = string.Format($" Select * from  mag order by naziv");
+                    string sqlStr = " Select * from  mag order by naziv";
                     var cmd = new Devart.Data.SQLite.SQLiteCommand(sqlStr, con);
                     var da = new Devart.Data.SQLite.SQLiteDataAdapter(cmd);
                     DataSet dataset = new DataSet();
@@ -239,7 +239,7 @@ namespace galdaria
                 // Deletion is allowed only when none of prijemnica, rn and izlaz has a row with
                 // this id_mag; the three counts are checked in that order, and the first non-zero
                 // count stops the chain with the same message.
-                string sqlCom = string.Format($"select count(id) as id from prijemnica where id_mag = {selectDG}");
+                string sqlCom = $"select count(id) as id from prijemnica where id_mag = {selectDG}";
                 using (Devart.Data.SQLite.SQLiteConnection cnString = new Devart.Data.SQLite.SQLiteConnection(myClass.connStr))
                 {
                     cnString.Open();
@@ -255,14 +255,14 @@ namespace galdaria
                         if (reader.GetDouble(0) == 0) //tabela prijemnica
                         {
                             reader.Close();
-                            sqlCom = string.Format($"select count(id) as id from rn where id_mag = {selectDG}");
+                            sqlCom = $"select count(id) as id from rn where id_mag = {selectDG}";
                             sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
                             reader = sqlSelect.ExecuteReader();
                             reader.Read();
                             if (reader.GetDouble(0) == 0) //tabela rn
                             {
                                 reader.Close();
-                                sqlCom = string.Format($"select count(id) as id from izlaz where id_mag = {selectDG}");
+                                sqlCom = $"select count(id) as id from izlaz where id_mag = {selectDG}";
                                 sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
                                 reader = sqlSelect.ExecuteReader();
                                 reader.Read();
@@ -272,7 +272,7 @@ namespace galdaria
                                     if (MessageBox.Show("Dozvoljavate brisanje?", "Materijalno",
                                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
-                                        sqlCom = string.Format($"Delete from mag where id = {selectDG}");
+                                        sqlCom = $"Delete from mag where id = {selectDG}";
                                         sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
                                         reader = sqlSelect.ExecuteReader();
                                         reader.Close();

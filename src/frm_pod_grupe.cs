@@ -1,6 +1,5 @@
 using ComponentFactory.Krypton.Toolkit;
 using Devart.Data.SQLite;
-using galdaria;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -50,8 +49,8 @@ namespace galdaria
             dgTable.BorderStyle = BorderStyle.None;
             dgTable.AlternatingRowsDefaultCellStyle.BackColor = Color.FromArgb(230, 242, 245);
             dgTable.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
-            dgTable.DefaultCellStyle.SelectionBackColor = Color.FromArgb(102, 165, 173); ;
-            dgTable.DefaultCellStyle.SelectionForeColor = Color.FromArgb(14, 21, 29); ;
+            dgTable.DefaultCellStyle.SelectionBackColor = Color.FromArgb(102, 165, 173);
+            dgTable.DefaultCellStyle.SelectionForeColor = Color.FromArgb(14, 21, 29);
             dgTable.BackgroundColor = Color.White;
 
 
@@ -78,7 +77,7 @@ namespace galdaria
             {
                 try
                 {
-                    string command = String.Format(" Select * from  podgrupe_view order by naziv");
+                    string command = " Select * from  podgrupe_view order by naziv";
                     SQLiteCommand comm = new SQLiteCommand(command, conn);
                     SQLiteDataAdapter adapter = new SQLiteDataAdapter(comm);
                     DataSet ds = new DataSet();
@@ -147,7 +146,7 @@ namespace galdaria
                 // The combo's item index doubles as an index into strArrayGrupe, so both must be
                 // filled in the same order. Any failure, including no selection (index -1), leaves
                 // 0, which blocks saving.
-                _id_grupe = myVar.toInt(strArrayGrupe[grupe_box.SelectedIndex].ToString());
+                _id_grupe = myVar.toInt(strArrayGrupe[grupe_box.SelectedIndex]);
 
             }
             catch

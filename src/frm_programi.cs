@@ -60,7 +60,7 @@ namespace galdaria
                 {
                     // The rows are ordered by name, so an inserted or renamed program may move to
                     // another position in the grid.
-                    string sqlText = String.Format(" Select * from  programi order by naziv");
+                    string sqlText = " Select * from  programi order by naziv";
                     SQLiteCommand co = new SQLiteCommand(sqlText, conn);
                     SQLiteDataAdapter da = new SQLiteDataAdapter(co);
                     DataSet ds = new DataSet();
@@ -172,7 +172,7 @@ namespace galdaria
                 // prompt is shown and nothing is written.
                 if (tx.Length > 0)
                 {
-                    if (MessageBox.Show(String.Format("Dozvoljavate upis?"), "Materijalno", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show("Dozvoljavate upis?", "Materijalno", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         conn.Open();
                         string sqlText = "insert into programi (naziv) values ( :naziv)";
@@ -204,7 +204,7 @@ namespace galdaria
                 String tx = naziv_programa.Text.Trim();
                 if (tx.Length > 0)
                 {
-                    if (MessageBox.Show(String.Format("Dozvoljavate upis?"), "Materijalno", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show("Dozvoljavate upis?", "Materijalno", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         conn.Open();
                         // The update targets whatever selectDG holds when the button is pressed.
