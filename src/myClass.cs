@@ -21,7 +21,6 @@ namespace galdaria
         public string DateToString(string dateStr)
         {
             DateTime vrem;
-            vrem = new DateTime();
             // The input is parsed with the current culture, and the result is always
             // day.month.year.
             vrem = Convert.ToDateTime(dateStr);
@@ -181,7 +180,6 @@ namespace galdaria
 
         public string rundomString(int len)
         {
-            string result = "";
             string characters = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
 
             char[] stringChars = new char[len];
@@ -190,9 +188,7 @@ namespace galdaria
             {
                 stringChars[i] = characters[random.Next(characters.Length)];
             }
-            var finalString = new String(stringChars);
-            result = finalString.ToString();
-            return result;
+            return new String(stringChars);
 
         }
     }
