@@ -65,11 +65,11 @@ namespace galdaria
 
 
                 }
-                catch (Exception el)
+                catch (Exception ex)
                 {
                     // A load error is only shown to the user, and the grid keeps whatever it
                     // showed before.
-                    MessageBox.Show(el.Message);
+                    MessageBox.Show(ex.Message);
                 }
                 myConnection.Close();
             }
@@ -248,9 +248,9 @@ namespace galdaria
                             MessageBox.Show("Poste podgrupe vezane za ovu grupu. Brisanje je otkazano.", "Materijalno", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                     }
-                    catch (Exception el)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show(el.Message);
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }

@@ -109,20 +109,20 @@ namespace galdaria
                 // the single-click handler must stay wired for editing to work.
                 if (selectDG > 0)
                 {
-                    using (Devart.Data.SQLite.SQLiteConnection cnString =
+                    using (Devart.Data.SQLite.SQLiteConnection con =
                    new Devart.Data.SQLite.SQLiteConnection(myClass.connStr))
                     {
-                        cnString.Open();
-                        Devart.Data.SQLite.SQLiteCommand sqlSelect = new Devart.Data.SQLite.SQLiteCommand(
-                           $"SELECT * FROM mag where id = {selectDG}", cnString);
+                        con.Open();
+                        Devart.Data.SQLite.SQLiteCommand cmd = new Devart.Data.SQLite.SQLiteCommand(
+                           $"SELECT * FROM mag where id = {selectDG}", con);
                         Devart.Data.SQLite.SQLiteDataReader reader = null;
-                        reader = sqlSelect.ExecuteReader();
+                        reader = cmd.ExecuteReader();
                         // Read() is not checked; if the row was deleted meanwhile, reading naziv
                         // throws and the catch below shows the full exception text.
                         reader.Read();
                         naziv_programa.Text = reader["naziv"].ToString();
                         reader.Close();
-                        cnString.Close();
+                        con.Close();
                     }
                     // Edit mode: btn_izmena and btn_upisi_novi sit at the same location, so only
                     // one may be visible at a time.
@@ -165,7 +165,7 @@ namespace galdaria
 
         private void btn_upisi_novi_Click(object sender, EventArgs e)
         {
-            using (Devart.Data.SQLite.SQLiteConnection cnString =
+            using (Devart.Data.SQLite.SQLiteConnection con =
                   new Devart.Data.SQLite.SQLiteConnection(myClass.connStr))
             {
                 string naziv = naziv_programa.Text.Trim();
@@ -176,16 +176,16 @@ namespace galdaria
                     if (MessageBox.Show("Dozvoljavate upis?", "Materijalno",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        cnString.Open();
+                        con.Open();
 
                         // Only naziv is supplied; the id is left for the database to assign.
                         var sqlCom = "insert into mag (naziv) values ( :naziv)";
-                        Devart.Data.SQLite.SQLiteCommand sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
-                        sqlSelect.Parameters.AddWithValue("naziv", naziv);
+                        Devart.Data.SQLite.SQLiteCommand cmd = new Devart.Data.SQLite.SQLiteCommand(sqlCom, con);
+                        cmd.Parameters.AddWithValue("naziv", naziv);
                         Devart.Data.SQLite.SQLiteDataReader reader = null;
-                        reader = sqlSelect.ExecuteReader();
+                        reader = cmd.ExecuteReader();
                         reader.Close();
-                        cnString.Close();
+                        con.Close();
                         btn_odustani_Click(null, null);
                         dataShow();
                     }
@@ -202,7 +202,7 @@ namespace galdaria
 
         private void btn_izmena_Click(object sender, EventArgs e)
         {
-            using (Devart.Data.SQLite.SQLiteConnection cnString =
+            using (Devart.Data.SQLite.SQLiteConnection con =
                  new Devart.Data.SQLite.SQLiteConnection(myClass.connStr))
             {
                 string naziv = naziv_programa.Text.Trim();
@@ -211,17 +211,17 @@ namespace galdaria
                     if (MessageBox.Show("Dozvoljavate upis?", "Materijalno",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        cnString.Open();
+                        con.Open();
                         // The id is the integer selectDG, while the user-typed name goes in as the
                         // :naziv parameter.
                         var sqlCom = string.Format("Update  mag set naziv = :naziv where id = {0}",
                                selectDG);
-                        Devart.Data.SQLite.SQLiteCommand sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
-                        sqlSelect.Parameters.AddWithValue("naziv", naziv);
+                        Devart.Data.SQLite.SQLiteCommand cmd = new Devart.Data.SQLite.SQLiteCommand(sqlCom, con);
+                        cmd.Parameters.AddWithValue("naziv", naziv);
                         Devart.Data.SQLite.SQLiteDataReader reader = null;
-                        reader = sqlSelect.ExecuteReader();
+                        reader = cmd.ExecuteReader();
                         reader.Close();
-                        cnString.Close();
+                        con.Close();
                         // Cancel handler restores the grid after a save; it already calls
                         // dataShow, so the list is loaded twice.
                         btn_odustani_Click(null, null);
@@ -240,11 +240,11 @@ namespace galdaria
                 // this id_mag; the three counts are checked in that order, and the first non-zero
                 // count stops the chain with the same message.
                 string sqlCom = $"select count(id) as id from prijemnica where id_mag = {selectDG}";
-                using (Devart.Data.SQLite.SQLiteConnection cnString = new Devart.Data.SQLite.SQLiteConnection(myClass.connStr))
+                using (Devart.Data.SQLite.SQLiteConnection con = new Devart.Data.SQLite.SQLiteConnection(myClass.connStr))
                 {
-                    cnString.Open();
-                    Devart.Data.SQLite.SQLiteCommand sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
-                    Devart.Data.SQLite.SQLiteDataReader reader = sqlSelect.ExecuteReader();
+                    con.Open();
+                    Devart.Data.SQLite.SQLiteCommand cmd = new Devart.Data.SQLite.SQLiteCommand(sqlCom, con);
+                    Devart.Data.SQLite.SQLiteDataReader reader = cmd.ExecuteReader();
                     reader.Read();
 
                     try
@@ -256,15 +256,15 @@ namespace galdaria
                         {
                             reader.Close();
                             sqlCom = $"select count(id) as id from rn where id_mag = {selectDG}";
-                            sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
-                            reader = sqlSelect.ExecuteReader();
+                            cmd = new Devart.Data.SQLite.SQLiteCommand(sqlCom, con);
+                            reader = cmd.ExecuteReader();
                             reader.Read();
                             if (reader.GetDouble(0) == 0) //tabela rn
                             {
                                 reader.Close();
                                 sqlCom = $"select count(id) as id from izlaz where id_mag = {selectDG}";
-                                sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
-                                reader = sqlSelect.ExecuteReader();
+                                cmd = new Devart.Data.SQLite.SQLiteCommand(sqlCom, con);
+                                reader = cmd.ExecuteReader();
                                 reader.Read();
                                 if (reader.GetDouble(0) == 0) //tabela izlaz
                                 {
@@ -273,8 +273,8 @@ namespace galdaria
                                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
                                         sqlCom = $"Delete from mag where id = {selectDG}";
-                                        sqlSelect = new Devart.Data.SQLite.SQLiteCommand(sqlCom, cnString);
-                                        reader = sqlSelect.ExecuteReader();
+                                        cmd = new Devart.Data.SQLite.SQLiteCommand(sqlCom, con);
+                                        reader = cmd.ExecuteReader();
                                         reader.Close();
                                         dataShow();
                                     }

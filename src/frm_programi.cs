@@ -61,8 +61,8 @@ namespace galdaria
                     // The rows are ordered by name, so an inserted or renamed program may move to
                     // another position in the grid.
                     string sqlText = " Select * from  programi order by naziv";
-                    SQLiteCommand co = new SQLiteCommand(sqlText, conn);
-                    SQLiteDataAdapter da = new SQLiteDataAdapter(co);
+                    SQLiteCommand cmd = new SQLiteCommand(sqlText, conn);
+                    SQLiteDataAdapter da = new SQLiteDataAdapter(cmd);
                     DataSet ds = new DataSet();
                     da.Fill(ds, "tmpRacun");
                     // Columns are predefined and bound by DataPropertyName ("id", "naziv"), so the
@@ -72,9 +72,9 @@ namespace galdaria
                     this.dgTable.DataSource = ds.Tables["tmpRacun"];
 
                 }
-                catch (Exception h)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(h.Message);
+                    MessageBox.Show(ex.Message);
                 }
                 conn.Close();
             }
@@ -136,9 +136,9 @@ namespace galdaria
 
                 }
             }
-            catch (Exception h)
+            catch (Exception ex)
             {
-                MessageBox.Show(h.ToString());
+                MessageBox.Show(ex.ToString());
                
             }
         }
@@ -167,17 +167,17 @@ namespace galdaria
         {
             using ( SQLiteConnection conn = new SQLiteConnection( myClass.connStr))
             {
-                String tx = naziv_programa.Text.Trim();
+                String naziv = naziv_programa.Text.Trim();
                 // A name that is empty or only whitespace after trimming is silently ignored; no
                 // prompt is shown and nothing is written.
-                if (tx.Length > 0)
+                if (naziv.Length > 0)
                 {
                     if (MessageBox.Show("Dozvoljavate upis?", "Materijalno", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         conn.Open();
                         string sqlText = "insert into programi (naziv) values ( :naziv)";
                         SQLiteCommand cmd = new SQLiteCommand(sqlText, conn);
-                        cmd.Parameters.AddWithValue("naziv", tx);
+                        cmd.Parameters.AddWithValue("naziv", naziv);
                         SQLiteDataReader dr = null;
                         dr = cmd.ExecuteReader();
                         dr.Close();
@@ -201,8 +201,8 @@ namespace galdaria
         {
             using (SQLiteConnection conn = new SQLiteConnection(myClass.connStr))
             {
-                String tx = naziv_programa.Text.Trim();
-                if (tx.Length > 0)
+                String naziv = naziv_programa.Text.Trim();
+                if (naziv.Length > 0)
                 {
                     if (MessageBox.Show("Dozvoljavate upis?", "Materijalno", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -211,7 +211,7 @@ namespace galdaria
                         // The name goes in as a parameter and the id is formatted into the text.
                         string sqlText = String.Format("Update  programi set naziv = :naziv where id = {0}", selectDG);
                         SQLiteCommand cmd = new SQLiteCommand(sqlText, conn);
-                        cmd.Parameters.AddWithValue("naziv", tx);
+                        cmd.Parameters.AddWithValue("naziv", naziv);
                         SQLiteDataReader dr = null;
                         dr = cmd.ExecuteReader();
                         dr.Close();
@@ -231,11 +231,11 @@ namespace galdaria
             {
                 
                 // provjeravam da  li je vezan program za materijalno;
-                String sqlText1 = String.Format("select count(id) as id from prijemnica where id_program = {0}", selectDG);
+                String sqlText = String.Format("select count(id) as id from prijemnica where id_program = {0}", selectDG);
                 using (SQLiteConnection conn = new SQLiteConnection(myClass.connStr))
                 {
                     conn.Open();
-                    SQLiteCommand cmd = new SQLiteCommand(sqlText1, conn);
+                    SQLiteCommand cmd = new SQLiteCommand(sqlText, conn);
                     SQLiteDataReader dr = cmd.ExecuteReader();
                     dr.Read();
                     try
@@ -246,8 +246,8 @@ namespace galdaria
                         if (dr.GetDouble(0) == 0)
                         {
                             dr.Close();
-                            sqlText1 = String.Format("select count(id) as id from izlaz where id_program = {0}", selectDG);
-                            cmd = new SQLiteCommand(sqlText1, conn);
+                            sqlText = String.Format("select count(id) as id from izlaz where id_program = {0}", selectDG);
+                            cmd = new SQLiteCommand(sqlText, conn);
                             dr = cmd.ExecuteReader();
                             dr.Read();
                             if (dr.GetDouble(0) == 0)
@@ -257,8 +257,8 @@ namespace galdaria
                                 // asked only when the delete is allowed.
                                 if (MessageBox.Show("Dozvoljavate brisanje?", "Materijalno", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    sqlText1 = String.Format("Delete from programi where id = {0}", selectDG);
-                                    cmd = new SQLiteCommand(sqlText1, conn);
+                                    sqlText = String.Format("Delete from programi where id = {0}", selectDG);
+                                    cmd = new SQLiteCommand(sqlText, conn);
                                     dr = cmd.ExecuteReader();
                                     dr.Close();
                                     dataShow();
@@ -274,9 +274,9 @@ namespace galdaria
                             MessageBox.Show("Poste dokumenti koji su vezani za ovaj program. Brisanje je otkazano.", "Materijalno", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
-                    catch (Exception h)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show(h.Message);
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
