@@ -170,7 +170,7 @@ namespace galdaria
             return rez;
         }
 
-        #region #region Windows Form Designer generated code 
+        #region Windows Form Designer generated code 
         
         private System.ComponentModel.IContainer components = null;
 
