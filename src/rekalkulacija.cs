@@ -137,39 +137,6 @@ namespace galdaria
             return rez;
         }
 
-        /// <summary>
-        /// Returns prodajna_cena from the issue with the highest id, or 0 when there is none.
-        /// </summary>
-        double izlaz_cena(string id_art, string id_mag)
-        {
-            double rez = 0;
-            using (SQLiteConnection myConnection = new SQLiteConnection(galdaria.myClass.connStr))
-            {
-                myConnection.Open();
-                Cursor.Current = Cursors.WaitCursor;
-                string query = @"select * from st_izlaz_view where id_art = :id_art and id_mag = :id_mag order by id desc";
-                SQLiteCommand myCommand = new SQLiteCommand(query, myConnection);
-                myCommand.Parameters.AddWithValue("id_art", id_art);
-                myCommand.Parameters.AddWithValue("id_mag", id_mag);
-                SQLiteDataReader myReader = null;
-                myReader = myCommand.ExecuteReader();
-                myReader.Read();
-
-                try
-                {
-                    // If the item has no issues, Read returns false, the indexer throws, and the
-                    // catch leaves 0.
-                    rez = myVar.toDouble(myReader["prodajna_cena"].ToString());
-
-                }
-                catch { }
-
-
-            }
-
-            return rez;
-        }
-
         #region Windows Form Designer generated code 
         
         private System.ComponentModel.IContainer components = null;

@@ -22,7 +22,7 @@ CREATE VIEW st_prijemnice_view AS
 CREATE TABLE izlaz (id INTEGER PRIMARY KEY, id_mag INTEGER, id_program INTEGER);
 CREATE TABLE st_izlaz (id INTEGER PRIMARY KEY, id_izlaz INTEGER, id_art INTEGER, kolicina REAL, prodajna_cena REAL);
 CREATE VIEW st_izlaz_view AS
-    SELECT st_izlaz.id, st_izlaz.id_art, izlaz.id_mag, st_izlaz.kolicina, st_izlaz.prodajna_cena,
+    SELECT st_izlaz.id_art, izlaz.id_mag, st_izlaz.kolicina,
            st_izlaz.kolicina * st_izlaz.prodajna_cena AS prodajna_vrednost
     FROM st_izlaz JOIN izlaz ON izlaz.id = st_izlaz.id_izlaz;
 
